@@ -59,8 +59,8 @@ public class GameInfo
 			{
 				this.challengeLevels[i] = new LevelItem((i + 1).ToString(), i + 1, false);
 			}
-
-			this.challengeLevels[i] = new LevelItem((i + 1).ToString(), i + 1, true);
+			else
+				this.challengeLevels[i] = new LevelItem((i + 1).ToString(), i + 1, true);
 		}
 
 		if (maxReservedLevel != null)
