@@ -92,13 +92,12 @@ public class GameInfo
 				this.splitLevels[i] = new LevelItem((i + 1).ToString(), i + 1, true);
 		}
 
-		// Ids run "1".."n". The price is 20 + 5·i, so "1" costs 20 and "4" costs 35. This matches
-		// FIRST_CHARACTER_PRICE and DELTA_CHARACTER_PRICE.
+		// Ids run "1".."n". The price is FIRST_CHARACTER_PRICE + DELTA_CHARACTER_PRICE·i, so "1" costs 20
+		// and "4" costs 35.
 		charInfos = new CharacterInfo[characterLength];
 		for (int i = 0; i < characterLength; i++)
 		{
-			int price = 20 + i*5;
-			charInfos [i] = new CharacterInfo ((i + 1).ToString (), price);
+			charInfos [i] = new CharacterInfo ((i + 1).ToString (), Constants.FIRST_CHARACTER_PRICE + i * Constants.DELTA_CHARACTER_PRICE);
 			if (i == 0) {
 				charInfos[i].isUnlocked = true;
 			}
